@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class bobbing : MonoBehaviour {
 
+	public float speed, heightDiv;
+	float t, upDown;
+
 	public bobbing() {
 		speed = 2;
 		heightDiv = 150;

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class rotate : MonoBehaviour {
 
+	public float cubeSpeed;
 	public rotate() => cubeSpeed = 4;
 	public virtual void Start() {}
 
