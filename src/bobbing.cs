@@ -20,7 +20,7 @@ public partial class bobbing : MonoBehaviour {
 		// Moves by the offset computed last frame, so each step is at most 1/150 unit.
 		transform.Translate(Vector3.up * upDown );
 		t += speed * Time.deltaTime ;
-		upDown = ( Mathf.Sin(t) ) / heightDiv;
+		upDown = Mathf.Sin(t) / heightDiv;
 		
 	}
 
